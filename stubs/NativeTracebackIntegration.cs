@@ -1,0 +1,13 @@
+// Stand-in for the host's abstract base class of native integrations; the host itself is not to be had here.
+namespace Soomla.Traceback.Integrations
+{
+    public abstract class NativeTracebackIntegration
+    {
+        public abstract string GetIntegrationName();
+        public abstract string GetIntegrationDisplayName();
+        public abstract string GetIntegrationVersion();
+        public abstract string[] GetDependencies();
+        public abstract string GetiOSClassName();
+        public abstract string GetAndroidClassName();
+    }
+}
