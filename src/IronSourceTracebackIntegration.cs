@@ -45,7 +45,7 @@ namespace Soomla.Traceback.Integrations
         /// </summary>
         /// <returns>the integration name.</returns>
         public override string GetIntegrationName() {
-            // The internal name differs from the display name on purpose of the code: this
+            // The internal name differs from the display name on purpose: this
             // identifier, not "IronSource", is what the integration reports as its name.
             return "supersonic";
         }
